@@ -1,0 +1,215 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+
+namespace BRIVODEX
+{
+    public partial class Form1 : Form
+    {
+        private Button[] exe_click;
+        private int[] X;
+        private int[] Y;
+        private int ly;
+        private int py;
+        private string[] exe;
+        private string[] img;
+        private BackgroundWorker BackgroundExeStart;
+        private string path;
+        private Button Up;
+        private Button Down;
+        private global::System.ComponentModel.Container components;
+
+        public Form1()
+        {
+            bool initialized = false;
+            try
+            {
+                this.InitializeComponent();
+                initialized = true;
+            }
+            finally
+            {
+                // If InitializeComponent throws, the partly built form is disposed.
+                if (!initialized)
+                {
+                    base.Dispose(true);
+                }
+            }
+        }
+
+        private void DisposeComponents()
+        {
+            if (this.components != null)
+            {
+                IDisposable disposable = this.components;
+                disposable.Dispose();
+            }
+        }
+
+        private void Init(object sender, EventArgs e)
+        {
+            string path = Directory.GetCurrentDirectory();
+            this.exe = Directory.GetFiles(path, "SELVELOR.exe", SearchOption.AllDirectories);
+            this.img = Directory.GetFiles(path, "SELVELOR.png", SearchOption.AllDirectories);
+            Console.WriteLine("Executables found: {0}\n Pngs found: {1}\n", this.exe.Length, this.img.Length);
+            this.exe_click = new Button[this.exe.Length];
+            this.X = new int[this.exe.Length];
+            this.Y = new int[this.exe.Length];
+            this.ly = this.exe.Length % 3;
+            this.py = 0;
+            int num = 0;
+            for (int i = 0; i < this.exe.Length; i++)
+            {
+                // Three columns 187 px apart and rows 100 px apart, both offset by 12. For
+                // example, i = 4 gives X = 1*187+12 = 199 and Y = 1*100+12 = 112.
+                int num2 = 0;
+                if (i < 3)
+                {
+                    num2 = i * 187;
+                }
+                else
+                {
+                    num2 = i % 3 * 187;
+                }
+                if (i % 3 == 0)
+                {
+                    num = i / 3 * 100;
+                }
+                this.X[i] = num2 + 12;
+                this.Y[i] = num + 12;
+                this.exe_click[i] = new Button();
+                this.exe_click[i].Location = new Point(this.X[i], this.Y[i]);
+                int length = this.exe[i].Length;
+                // The name kept on the button is the remainder of the full path after this offset;
+                // Click joins it back onto the current directory.
+                int num3 = this.exe[i].IndexOf("Pelleno\\", 0, length) + 7;
+                this.exe_click[i].Name = this.exe[i].Remove(0, num3);
+                this.exe_click[i].Size = new Size(175, 88);
+                // Tab indexes 0 and 1 belong to Up and Down.
+                this.exe_click[i].TabIndex = i + 2;
+                this.exe_click[i].UseVisualStyleBackColor = true;
+                // Picture i goes with executable i, so img needs at least as many entries as exe.
+                this.exe_click[i].BackgroundImage = Image.FromFile(this.img[i]);
+                this.exe_click[i].BackgroundImageLayout = ImageLayout.Stretch;
+                this.exe_click[i].MouseUp += this.Click;
+                base.Controls.Add(this.exe_click[i]);
+            }
+            // The scroll buttons appear only past 12 buttons, which is four rows of three.
+            if (this.exe_click.Length > 12)
+            {
+                this.Up.Show();
+                this.Down.Show();
+                return;
+            }
+            this.Up.Hide();
+            this.Down.Hide();
+        }
+
+        private void Click(object sender, MouseEventArgs e)
+        {
+            string text = null;
+            string text2 = null;
+            text = Directory.GetCurrentDirectory();
+            text2 = text + "\\";
+            // The worker reads path, so it is set before the start. RunWorkerAsync throws if the
+            // worker is still busy.
+            this.path = text2 + ((Button)sender).Name;
+            this.BackgroundExeStart.RunWorkerAsync();
+        }
+
+        private void Up_C(object sender, MouseEventArgs e)
+        {
+            if (this.py <= 0)
+            {
+                return;
+            }
+            this.py--;
+            for (int i2 = 0; i2 < this.exe_click.Length; i2++)
+            {
+                this.Y[i2] += 100;
+                Point location = new Point(this.X[i2], this.Y[i2]);
+                this.exe_click[i2].Location = location;
+            }
+        }
+
+        private void Down_C(object sender, MouseEventArgs e)
+        {
+            if (this.py >= this.ly)
+            {
+                return;
+            }
+            // Each step moves every button up one 100 px row, and py counts the steps. Up_C undoes
+            // them and stops at 0.
+            this.py++;
+            for (int i2 = 0; i2 < this.exe_click.Length; i2++)
+            {
+                this.Y[i2] -= 100;
+                Point location = new Point(this.X[i2], this.Y[i2]);
+                this.exe_click[i2].Location = location;
+            }
+        }
+
+        protected override void Dispose(bool flag)
+        {
+            if (!flag)
+            {
+                base.Dispose(false);
+                return;
+            }
+            try
+            {
+                this.DisposeComponents();
+            }
+            finally
+            {
+                // This runs even if disposing the components throws.
+                base.Dispose(true);
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::BRIVODEX.Form1));
+            this.BackgroundExeStart = new global::System.ComponentModel.BackgroundWorker();
+            this.Up = new global::System.Windows.Forms.Button();
+            this.Down = new global::System.Windows.Forms.Button();
+            base.SuspendLayout();
+            this.BackgroundExeStart.DoWork += new global::System.ComponentModel.DoWorkEventHandler(this.Start);
+            this.Up.BackgroundImage = (global::System.Drawing.Image)componentResourceManager.GetObject("Up.BackgroundImage");
+            this.Up.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
+            this.Up.Location = new global::System.Drawing.Point(562, 12);
+            this.Up.Name = "Up";
+            this.Up.Size = new global::System.Drawing.Size(29, 29);
+            this.Up.TabIndex = 0;
+            this.Up.UseVisualStyleBackColor = true;
+            this.Up.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.Up_C);
+            this.Down.BackgroundImage = (global::System.Drawing.Image)componentResourceManager.GetObject("Down.BackgroundImage");
+            this.Down.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
+            this.Down.Location = new global::System.Drawing.Point(562, 371);
+            this.Down.Name = "Down";
+            this.Down.Size = new global::System.Drawing.Size(29, 29);
+            this.Down.TabIndex = 1;
+            this.Down.UseVisualStyleBackColor = true;
+            this.Down.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.Down_C);
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(96f, 96f);
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Dpi;
+            global::System.Drawing.Color gradientActiveCaption = global::System.Drawing.SystemColors.GradientActiveCaption;
+            base.BackColor = gradientActiveCaption;
+            this.BackgroundImage = (global::System.Drawing.Image)componentResourceManager.GetObject("$this.BackgroundImage");
+            this.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
+            base.ClientSize = new global::System.Drawing.Size(593, 412);
+            base.Controls.Add(this.Down);
+            base.Controls.Add(this.Up);
+            this.DoubleBuffered = true;
+            this.Icon = (global::System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "BRIVODEX";
+            this.Text = "Pelleno Addon Manager";
+            base.Load += new global::System.EventHandler(this.Init);
+            base.ResumeLayout(false);
+        }
+    }
+}
