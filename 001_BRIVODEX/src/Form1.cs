@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -57,7 +58,7 @@ namespace BRIVODEX
             this.exe_click = new Button[this.exe.Length];
             this.X = new int[this.exe.Length];
             this.Y = new int[this.exe.Length];
-            this.ly = this.exe.Length % 3;
+            this.ly = (this.exe.Length + 2) / 3 - 4;
             this.py = 0;
             int num = 0;
             for (int i = 0; i < this.exe.Length; i++)
@@ -84,7 +85,7 @@ namespace BRIVODEX
                 int length = this.exe[i].Length;
                 // The name kept on the button is the remainder of the full path after this offset;
                 // Click joins it back onto the current directory.
-                int num3 = this.exe[i].IndexOf("Pelleno\\", 0, length) + 7;
+                int num3 = this.exe[i].IndexOf("Pelleno" + Path.DirectorySeparatorChar, 0, length) + 7;
                 this.exe_click[i].Name = this.exe[i].Remove(0, num3);
                 this.exe_click[i].Size = new Size(175, 88);
                 // Tab indexes 0 and 1 belong to Up and Down.
@@ -112,11 +113,19 @@ namespace BRIVODEX
             string text = null;
             string text2 = null;
             text = Directory.GetCurrentDirectory();
-            text2 = text + "\\";
+            text2 = text + Path.DirectorySeparatorChar;
             // The worker reads path, so it is set before the start. RunWorkerAsync throws if the
             // worker is still busy.
             this.path = text2 + ((Button)sender).Name;
             this.BackgroundExeStart.RunWorkerAsync();
+        }
+
+        private void Start(object sender, DoWorkEventArgs e)
+        {
+            ProcessStartInfo info = new ProcessStartInfo(this.path);
+            info.WorkingDirectory = Path.GetDirectoryName(this.path);
+            info.UseShellExecute = false;
+            Process.Start(info);
         }
 
         private void Up_C(object sender, MouseEventArgs e)

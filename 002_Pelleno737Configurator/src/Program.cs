@@ -1,0 +1,13 @@
+using System;
+
+namespace Pelleno737Configurator
+{
+	internal static class Program
+	{
+		[STAThread]
+		private static void Main()
+		{
+			System.Windows.Forms.Application.Run(new Form1());
+		}
+	}
+}
