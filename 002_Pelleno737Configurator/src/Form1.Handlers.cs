@@ -232,39 +232,36 @@ namespace Pelleno737Configurator
 
 		private void WCalc(object sender, System.ComponentModel.DoWorkEventArgs e)
 		{
-			while (bWork)
+			bWork = false;
+			double nPax = 0, wCargo = 0, wCombi = 0;
+			for (int i = 10; i < 16; i++)
 			{
-				bWork = false;
-				double nPax = 0, wCargo = 0, wCombi = 0;
-				for (int i = 10; i < 16; i++)
-				{
-					nPax += Module1.GetCSS(i);
-				}
-				for (int i = 18; i < 25; i++)
-				{
-					wCargo += Module1.GetCSS(i);
-				}
-				for (int i = 25; i < 28; i++)
-				{
-					wCombi += Module1.GetCSS(i);
-				}
-				double people = nPax * 190 + Module1.GetCSS(16) + Module1.GetCSS(17);
-				double variant = Module1.GetCSS(5);
-				plw = (float)(variant == 1 ? wCargo : variant == 2 ? people + wCombi : people);
-				fuel = (float)Module1.GetCSS(9);
-				Module1.SetCSS(8, plw);
-				Invoke(new System.Windows.Forms.MethodInvoker(delegate
-				{
-					tPTotal.Text = nPax.ToString();
-					PutW(tCTotal, wCargo);
-					PutW(tCOTotal, wCombi);
-					PutW(tZFW, empty + plw);
-					PutW(tTOW, empty + plw + fuel);
-				}));
+				nPax += Module1.GetCSS(i);
 			}
+			for (int i = 18; i < 25; i++)
+			{
+				wCargo += Module1.GetCSS(i);
+			}
+			for (int i = 25; i < 28; i++)
+			{
+				wCombi += Module1.GetCSS(i);
+			}
+			double people = nPax * 190 + Module1.GetCSS(16) + Module1.GetCSS(17);
+			double variant = Module1.GetCSS(5);
+			plw = (float)(variant == 1 ? wCargo : variant == 2 ? people + wCombi : people);
+			fuel = (float)Module1.GetCSS(9);
+			Module1.SetCSS(8, plw);
+			Invoke(new System.Windows.Forms.MethodInvoker(delegate
+			{
+				tPTotal.Text = nPax.ToString();
+				PutW(tCTotal, wCargo);
+				PutW(tCOTotal, wCombi);
+				PutW(tZFW, empty + plw);
+				PutW(tTOW, empty + plw + fuel);
+			}));
 		}
 
-		// Runs on the UI thread, like Calc: a request that came after WCalc's last round starts it again.
+		// Runs on the UI thread, like Calc: a request that came while WCalc ran starts it again.
 		private void WDone(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
 			bWorking = false;
