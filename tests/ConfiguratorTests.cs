@@ -76,8 +76,13 @@ namespace Tests
 			Ui.Raise(C<Control>(control), "OnClick", EventArgs.Empty);
 		}
 
-		private static string Cfg(int index)
+		// Reads 732.cfg once WCalc, which writes index 8, is done.
+		private string Cfg(int index)
 		{
+			if (form != null)
+			{
+				Settle();
+			}
 			return File.ReadAllLines("732.cfg")[index];
 		}
 
