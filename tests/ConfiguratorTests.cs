@@ -285,8 +285,8 @@ namespace Tests
 			Type("tCO2", "700");
 			Type("tFuel", "20000");
 			Settle();
-			string[] boxes = { "tFB", "tAB", "tC1", "tCO2", "tFuel", "tFBMAX", "tABMAX", "tFuelMax", "tMTOW", "tMZFW", "tLMMAX", "tCTotal", "tCOTotal", "tZFW", "tTOW" };
-			double[] lbs = { 1000, 0, 500, 700, 20000, 2000, 1860, 33754, 128100, 95000, 107000, 500, 700, 70590, 90590 };
+			string[] boxes = { "tFB", "tC1", "tCO2", "tFuel", "tFBMAX", "tABMAX", "tFuelMax", "tMTOW", "tMZFW", "tLMMAX", "tCTotal", "tCOTotal", "tZFW", "tTOW" };
+			double[] lbs = { 1000, 500, 700, 20000, 2000, 1860, 33754, 128100, 95000, 107000, 500, 700, 70590, 90590 };
 			C<RadioButton>("UnitsKgs").Checked = true;
 			Settle();
 			for (int i = 0; i < boxes.Length; i++)
@@ -294,6 +294,7 @@ namespace Tests
 				Assert.AreEqual(W(lbs[i], kg), Text(boxes[i]), boxes[i]);
 			}
 			Assert.AreEqual("2", Text("tFirstClass"));
+			Assert.AreEqual("", Text("tAB"));
 			Assert.AreEqual("1000", Cfg(16));
 			C<RadioButton>("UnitsLbs").Checked = true;
 			Settle();

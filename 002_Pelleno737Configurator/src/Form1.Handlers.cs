@@ -167,7 +167,8 @@ namespace Pelleno737Configurator
 			box.Text = Math.Round(lbs * Unit()).ToString();
 		}
 
-		// Writes the entries from the store (indexes 9 to 27) without storing them again.
+		// Writes the entries from the store (indexes 9 to 27) without storing them again. An entry
+		// at 0 stays empty, as the designer leaves it, so that typing starts a new number.
 		private void Fill()
 		{
 			System.Windows.Forms.TextBox[] boxes = {tFuel, tFirstClass, tFCA, tFCB, tAMC, tACA, tACB, tFB, tAB, tC1, tC2, tC3, tC4, tC5, tC6, tC7, tCO1, tCO2, tCO3};
@@ -175,14 +176,8 @@ namespace Pelleno737Configurator
 			for (int i = 0; i < boxes.Length; i++)
 			{
 				double v = Module1.GetCSS(9 + i);
-				if (i >= 1 && i <= 6)
-				{
-					boxes[i].Text = v.ToString();
-				}
-				else
-				{
-					PutW(boxes[i], v);
-				}
+				// Indexes 10 to 15 count passengers, not pounds.
+				boxes[i].Text = v == 0 ? "" : Math.Round(v * (i >= 1 && i <= 6 ? 1 : Unit())).ToString();
 			}
 			rsetf = false;
 		}
