@@ -71,12 +71,21 @@ namespace Pelleno737Configurator
 		private void Cargo_p(object sender, System.EventArgs e) { Variant(1); }
 		private void Combi_p(object sender, System.EventArgs e) { Variant(2); }
 
-		// 0 pax, 1 cargo, 2 combi. A visible check covers its panel, so only the others can be clicked.
+		// One of three: only check v shows, and v is stored at index. A visible check covers its
+		// panel, so only the others can be clicked.
+		private void OneOf(int index, int v, params System.Windows.Forms.PictureBox[] checks)
+		{
+			for (int i = 0; i < checks.Length; i++)
+			{
+				checks[i].Visible = i == v;
+			}
+			Module1.SetCSS(index, v);
+		}
+
+		// 0 pax, 1 cargo, 2 combi, with the payload page's entries for it.
 		private void Variant(int v)
 		{
-			pax_check.Visible = v == 0;
-			cargo_check.Visible = v == 1;
-			combi_check.Visible = v == 2;
+			OneOf(5, v, pax_check, cargo_check, combi_check);
 			pax_ctrls.Visible = v != 1;
 			cargo_ctrls.Location = pax_ctrls.Location;
 			cargo_ctrls.Visible = v == 1;
@@ -84,7 +93,6 @@ namespace Pelleno737Configurator
 			{
 				c.Visible = v == 2;
 			}
-			Module1.SetCSS(5, v);
 			Calc();
 		}
 
@@ -107,10 +115,7 @@ namespace Pelleno737Configurator
 		// 0 sp177, 1 sp77, 2 s77.
 		private void Option(int v)
 		{
-			sp177_check.Visible = v == 0;
-			sp77_check.Visible = v == 1;
-			s77_check.Visible = v == 2;
-			Module1.SetCSS(7, v);
+			OneOf(7, v, sp177_check, sp77_check, s77_check);
 		}
 
 		private void SetCnD(object sender, System.Windows.Forms.MouseEventArgs e) { Module1.SetCSS(0, 0); }
