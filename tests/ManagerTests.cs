@@ -32,9 +32,9 @@ namespace Tests
 			Directory.Delete(Path.GetDirectoryName(pelleno), true);
 		}
 
-		// Makes n add-on folders, addon00 to addonNN, whose picture is 10 + number pixels wide,
-		// and starts the manager in the Pelleno folder.
-		private Button[] Start(int n, string exe)
+		// Makes n add-on folders, addon00 to addonNN, whose picture is 10 + number pixels wide
+		// (none in folder number missing), and starts the manager in the Pelleno folder.
+		private Button[] Start(int n, string exe, int missing = -1)
 		{
 			for (int i = 0; i < n; i++)
 			{
@@ -42,6 +42,10 @@ namespace Tests
 				Directory.CreateDirectory(dir);
 				File.WriteAllText(Path.Combine(dir, "SELVELOR.exe"), exe);
 				Process.Start("chmod", "+x " + Path.Combine(dir, "SELVELOR.exe")).WaitForExit();
+				if (i == missing)
+				{
+					continue;
+				}
 				using (Bitmap picture = new Bitmap(10 + i, 10))
 				{
 					picture.Save(Path.Combine(dir, "SELVELOR.png"), ImageFormat.Png);
@@ -57,18 +61,24 @@ namespace Tests
 			return Path.GetFileName(Path.GetDirectoryName(button.Name));
 		}
 
-		[TestCase(13, true)]
-		[TestCase(2, false)]
-		[TestCase(0, false)]
-		public void ShowsAButtonWithItsPictureForEachAddOn(int n, bool scroll)
+		[TestCase(13, true, -1)]
+		[TestCase(2, false, 0)]
+		[TestCase(0, false, -1)]
+		public void ShowsAButtonWithItsPictureForEachAddOn(int n, bool scroll, int missing)
 		{
-			Button[] buttons = Start(n, "");
+			Button[] buttons = Start(n, "", missing);
 			Assert.AreEqual(n, buttons.Length);
 			for (int i = 0; i < n; i++)
 			{
 				Assert.AreEqual(new Point(i % 3 * 187 + 12, i / 3 * 100 + 12), buttons[i].Location);
 				Assert.IsTrue(form.Controls.Contains(buttons[i]));
-				Assert.AreEqual(10 + int.Parse(Folder(buttons[i]).Substring(5)), buttons[i].BackgroundImage.Width);
+				int number = int.Parse(Folder(buttons[i]).Substring(5));
+				if (number == missing)
+				{
+					Assert.IsNull(buttons[i].BackgroundImage);
+					continue;
+				}
+				Assert.AreEqual(10 + number, buttons[i].BackgroundImage.Width);
 			}
 			Assert.AreEqual(n + 2, form.Controls.Count);
 			Assert.AreEqual(scroll, Ui.Get<Button>(form, "Up").Visible);

@@ -83,16 +83,20 @@ namespace BRIVODEX
                 this.exe_click[i] = new Button();
                 this.exe_click[i].Location = new Point(this.X[i], this.Y[i]);
                 int length = this.exe[i].Length;
-                // The name kept on the button is the remainder of the full path after this offset;
-                // Click joins it back onto the current directory.
-                int num3 = this.exe[i].IndexOf("Pelleno" + Path.DirectorySeparatorChar, 0, length) + 7;
+                // The name kept on the button is the remainder of the full path after the current
+                // directory; Click joins it back onto the current directory.
+                int num3 = this.exe[i].IndexOf(path, 0, length) + path.Length;
                 this.exe_click[i].Name = this.exe[i].Remove(0, num3);
                 this.exe_click[i].Size = new Size(175, 88);
                 // Tab indexes 0 and 1 belong to Up and Down.
                 this.exe_click[i].TabIndex = i + 2;
                 this.exe_click[i].UseVisualStyleBackColor = true;
-                // Picture i goes with executable i, so img needs at least as many entries as exe.
-                this.exe_click[i].BackgroundImage = Image.FromFile(this.img[i]);
+                // The picture is the SELVELOR.png beside the executable; without one the button is plain.
+                string png = Path.ChangeExtension(this.exe[i], ".png");
+                if (File.Exists(png))
+                {
+                    this.exe_click[i].BackgroundImage = Image.FromFile(png);
+                }
                 this.exe_click[i].BackgroundImageLayout = ImageLayout.Stretch;
                 this.exe_click[i].MouseUp += this.Click;
                 base.Controls.Add(this.exe_click[i]);
