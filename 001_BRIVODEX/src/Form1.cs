@@ -44,8 +44,7 @@ namespace BRIVODEX
         {
             if (this.components != null)
             {
-                IDisposable disposable = this.components;
-                disposable.Dispose();
+                this.components.Dispose();
             }
         }
 
@@ -60,33 +59,33 @@ namespace BRIVODEX
             this.Y = new int[this.exe.Length];
             this.ly = (this.exe.Length + 2) / 3 - 4;
             this.py = 0;
-            int num = 0;
+            int row = 0;
             for (int i = 0; i < this.exe.Length; i++)
             {
                 // Three columns 187 px apart and rows 100 px apart, both offset by 12. For
                 // example, i = 4 gives X = 1*187+12 = 199 and Y = 1*100+12 = 112.
-                int num2 = 0;
+                int column = 0;
                 if (i < 3)
                 {
-                    num2 = i * 187;
+                    column = i * 187;
                 }
                 else
                 {
-                    num2 = i % 3 * 187;
+                    column = i % 3 * 187;
                 }
                 if (i % 3 == 0)
                 {
-                    num = i / 3 * 100;
+                    row = i / 3 * 100;
                 }
-                this.X[i] = num2 + 12;
-                this.Y[i] = num + 12;
+                this.X[i] = column + 12;
+                this.Y[i] = row + 12;
                 this.exe_click[i] = new Button();
                 this.exe_click[i].Location = new Point(this.X[i], this.Y[i]);
                 int length = this.exe[i].Length;
                 // The name kept on the button is the remainder of the full path after the current
-                // directory; Click joins it back onto the current directory.
-                int num3 = this.exe[i].IndexOf(path, 0, length) + path.Length;
-                this.exe_click[i].Name = this.exe[i].Remove(0, num3);
+                // directory; Exe_C joins it back onto the current directory.
+                int start = this.exe[i].IndexOf(path, 0, length) + path.Length;
+                this.exe_click[i].Name = this.exe[i].Remove(0, start);
                 this.exe_click[i].Size = new Size(175, 88);
                 // Tab indexes 0 and 1 belong to Up and Down.
                 this.exe_click[i].TabIndex = i + 2;
@@ -98,7 +97,7 @@ namespace BRIVODEX
                     this.exe_click[i].BackgroundImage = Image.FromFile(png);
                 }
                 this.exe_click[i].BackgroundImageLayout = ImageLayout.Stretch;
-                this.exe_click[i].MouseUp += this.Click;
+                this.exe_click[i].MouseUp += this.Exe_C;
                 base.Controls.Add(this.exe_click[i]);
             }
             // The scroll buttons appear only past 12 buttons, which is four rows of three.
@@ -112,15 +111,11 @@ namespace BRIVODEX
             this.Down.Hide();
         }
 
-        private void Click(object sender, MouseEventArgs e)
+        private void Exe_C(object sender, MouseEventArgs e)
         {
-            string text = null;
-            string text2 = null;
-            text = Directory.GetCurrentDirectory();
-            text2 = text + Path.DirectorySeparatorChar;
             // The worker reads path, so it is set before the start. RunWorkerAsync throws if the
             // worker is still busy.
-            this.path = text2 + ((Button)sender).Name;
+            this.path = Directory.GetCurrentDirectory() + Path.DirectorySeparatorChar + ((Button)sender).Name;
             this.BackgroundExeStart.RunWorkerAsync();
         }
 
@@ -139,11 +134,10 @@ namespace BRIVODEX
                 return;
             }
             this.py--;
-            for (int i2 = 0; i2 < this.exe_click.Length; i2++)
+            for (int i = 0; i < this.exe_click.Length; i++)
             {
-                this.Y[i2] += 100;
-                Point location = new Point(this.X[i2], this.Y[i2]);
-                this.exe_click[i2].Location = location;
+                this.Y[i] += 100;
+                this.exe_click[i].Location = new Point(this.X[i], this.Y[i]);
             }
         }
 
@@ -156,17 +150,16 @@ namespace BRIVODEX
             // Each step moves every button up one 100 px row, and py counts the steps. Up_C undoes
             // them and stops at 0.
             this.py++;
-            for (int i2 = 0; i2 < this.exe_click.Length; i2++)
+            for (int i = 0; i < this.exe_click.Length; i++)
             {
-                this.Y[i2] -= 100;
-                Point location = new Point(this.X[i2], this.Y[i2]);
-                this.exe_click[i2].Location = location;
+                this.Y[i] -= 100;
+                this.exe_click[i].Location = new Point(this.X[i], this.Y[i]);
             }
         }
 
-        protected override void Dispose(bool flag)
+        protected override void Dispose(bool disposing)
         {
-            if (!flag)
+            if (!disposing)
             {
                 base.Dispose(false);
                 return;
@@ -208,8 +201,7 @@ namespace BRIVODEX
             this.Down.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.Down_C);
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(96f, 96f);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Dpi;
-            global::System.Drawing.Color gradientActiveCaption = global::System.Drawing.SystemColors.GradientActiveCaption;
-            base.BackColor = gradientActiveCaption;
+            base.BackColor = global::System.Drawing.SystemColors.GradientActiveCaption;
             this.BackgroundImage = (global::System.Drawing.Image)componentResourceManager.GetObject("$this.BackgroundImage");
             this.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             base.ClientSize = new global::System.Drawing.Size(593, 412);
