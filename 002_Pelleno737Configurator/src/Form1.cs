@@ -1795,10 +1795,10 @@ namespace Pelleno737Configurator
 		}
 		private void tMask(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			// Allows only the top-row digits (key codes 48-57), the numeric keypad digits (96-105)
+			// Allows only the top-row digits (D0-D9), the numeric keypad digits (NumPad0-NumPad9)
 			// and Backspace. Any key with Shift held is blocked too, so shifted symbols on the
 			// digit keys never reach the box. Pasted text does not pass through this handler.
-			if(((int)e.KeyCode < 48 || (int) e.KeyCode > 57) && ((int)e.KeyCode < 96 || (int) e.KeyCode > 105) && e.KeyCode != Keys.Back || e.Modifiers == Keys.Shift)
+			if((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) && (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9) && e.KeyCode != Keys.Back || e.Modifiers == Keys.Shift)
 			{
 				// SuppressKeyPress stops the character from reaching the text box, so TextChanged
 				// does not fire for it.
@@ -1827,48 +1827,48 @@ namespace Pelleno737Configurator
 			// Inverts the 0..100 slider into a damper factor from 1.0 down to 0.0. For example,
 			// slider 0 gives 1.0, slider 25 gives 0.75 and slider 100 gives 0.0. This matches the
 			// "1.0" the label shows at startup.
-			l_DP_P.Text = new string(Module1.DmptoT((float)(-(float)t_DP_P.Value/100d + 1d)));
+			l_DP_P.Text = new string(Module1.DmptoT((float)(1d - t_DP_P.Value/100d)));
 			// Uses the same inverted value as the label above, so the text and the stored setting
 			// agree. Index 3 is the pitch damper.
-			Module1.SetCSS(3, -(float)t_DP_P.Value/100d + 1d);
+			Module1.SetCSS(3, 1d - t_DP_P.Value/100d);
 		}
 
 		private unsafe void Set_DP_R(object sender, System.EventArgs e)
 		{
-			l_DP_R.Text = new string(Module1.DmptoT((float)(-(float)t_DP_R.Value/100d + 1d)));
+			l_DP_R.Text = new string(Module1.DmptoT((float)(1d - t_DP_R.Value/100d)));
 			// Index 4 is the roll damper. It uses the same inversion as pitch: slider 40 stores
 			// 0.6.
-			Module1.SetCSS(4, -(float)t_DP_R.Value/100d + 1d);
+			Module1.SetCSS(4, 1d - t_DP_R.Value/100d);
 		}
 
 		/// <summary>
 		/// Clean up any resources being used.
 		/// </summary>
-		protected override void  Dispose(bool e)
+		protected override void  Dispose(bool disposing)
 		{
 			// Managed components are released only on an explicit dispose. A finalizer call skips
 			// them and goes straight to the base class.
-			if(e)
+			if(disposing)
 			{
 			try
 			{
 				// The try/finally makes sure base.Dispose still runs even if releasing the
 				// components throws.
-				bak();
+				DisposeComponents();
 
 			}
 			finally
 				{
-					base.Dispose(e);
+					base.Dispose(disposing);
 				}
 			}
 			else
 			{
-				base.Dispose (e);
+				base.Dispose (disposing);
 			}
 		}
 
-		private void bak()
+		private void DisposeComponents()
 		{
 			// components is null unless the designer created a container, so the check avoids a
 			// NullReferenceException.
