@@ -3,8 +3,8 @@
 XBUILD = xbuild /nologo /verbosity:minimal
 
 all:
-	$(XBUILD) 001_BRIVODEX/BRIVODEX.csproj
-	$(XBUILD) 002_Pelleno737Configurator/Pelleno737Configurator.csproj
+	$(XBUILD) BRIVODEX/BRIVODEX.csproj
+	$(XBUILD) Pelleno737Configurator/Pelleno737Configurator.csproj
 
 test: all
 	$(XBUILD) tests/Tests.csproj
